@@ -1,0 +1,21 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class destroy : MonoBehaviour
+{
+	public virtual void Update()
+	{
+		bool f = true;
+		if (dealer.isPicked == f && Input.GetMouseButtonDown(0))
+		{
+			dealer.isPicked = false;
+			UnityEngine.Object.Destroy(gameObject);
+		}
+	}
+	
+	
+	public virtual void Main()
+	{
+	}
+}
