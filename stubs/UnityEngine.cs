@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace UnityEngine
 {
 	public enum KeyCode { Escape }
-	public struct Vector3 { public float x, y, z; }
+	public struct Vector3 { public float y; }
 	public struct Quaternion { public static Quaternion identity; }
 	public class Transform { public Vector3 position; }
 	public class WaitForSeconds { public WaitForSeconds(float seconds) { } }

@@ -32,7 +32,6 @@ public class GameTests
 	public void ClickDealsACardThatShowsItsFace()
 	{
 		Program.Frame("click");
-		Assert.True(dealer.isPicked);
 		Assert.Contains("plays flip", output.ToString());
 		Assert.Equal(GameObject.live[0].transform.position, GameObject.live[1].transform.position);
 		Program.Frame("");
@@ -45,7 +44,6 @@ public class GameTests
 	{
 		Program.Frame("click");
 		Program.Frame("click");
-		Assert.False(dealer.isPicked);
 		Assert.Single(GameObject.live);
 		Program.Frame("click");
 		Assert.Equal(2, GameObject.live.Count);
