@@ -6,8 +6,7 @@ public class destroy : MonoBehaviour
 {
 	public virtual void Update()
 	{
-		bool f = true;
-		if (dealer.isPicked == f && Input.GetMouseButtonDown(0))
+		if (dealer.isPicked && Input.GetMouseButtonDown(0))
 		{
 			dealer.isPicked = false;
 			UnityEngine.Object.Destroy(gameObject);
