@@ -26,22 +26,21 @@ public partial class dealer : MonoBehaviour
 
 	public virtual bool cardCount(int card)
 	{
-		bool f = false;
-		int g = card;
-		if (g == 0) if (aceCount >= 4) f = false; else { aceCount++; f = true; }
-		else if (g == 1) if (twoCount >= 4) f = false; else { twoCount++; f = true; }
-		else if (g == 2) if (threeCount >= 4) f = false; else { threeCount++; f = true; }
-		else if (g == 3) if (fourCount >= 4) f = false; else { fourCount++; f = true; }
-		else if (g == 4) if (fiveCount >= 4) f = false; else { fiveCount++; f = true; }
-		else if (g == 5) if (sixCount >= 4) f = false; else { sixCount++; f = true; }
-		else if (g == 6) if (sevenCount >= 4) f = false; else { sevenCount++; f = true; }
-		else if (g == 7) if (eightCount >= 4) f = false; else { eightCount++; f = true; }
-		else if (g == 8) if (nineCount >= 4) f = false; else { nineCount++; f = true; }
-		else if (g == 9) if (tenCount >= 4) f = false; else { tenCount++; f = true; }
-		else if (g == 10) if (jackCount >= 4) f = false; else { jackCount++; f = true; }
-		else if (g == 11) if (queenCount >= 4) f = false; else { queenCount++; f = true; }
-		else if (g == 12) if (kingCount >= 4) f = false; else { kingCount++; f = true; }
-		return f;
+		bool ok = false;
+		if (card == 0) if (aceCount >= 4) ok = false; else { aceCount++; ok = true; }
+		else if (card == 1) if (twoCount >= 4) ok = false; else { twoCount++; ok = true; }
+		else if (card == 2) if (threeCount >= 4) ok = false; else { threeCount++; ok = true; }
+		else if (card == 3) if (fourCount >= 4) ok = false; else { fourCount++; ok = true; }
+		else if (card == 4) if (fiveCount >= 4) ok = false; else { fiveCount++; ok = true; }
+		else if (card == 5) if (sixCount >= 4) ok = false; else { sixCount++; ok = true; }
+		else if (card == 6) if (sevenCount >= 4) ok = false; else { sevenCount++; ok = true; }
+		else if (card == 7) if (eightCount >= 4) ok = false; else { eightCount++; ok = true; }
+		else if (card == 8) if (nineCount >= 4) ok = false; else { nineCount++; ok = true; }
+		else if (card == 9) if (tenCount >= 4) ok = false; else { tenCount++; ok = true; }
+		else if (card == 10) if (jackCount >= 4) ok = false; else { jackCount++; ok = true; }
+		else if (card == 11) if (queenCount >= 4) ok = false; else { queenCount++; ok = true; }
+		else if (card == 12) if (kingCount >= 4) ok = false; else { kingCount++; ok = true; }
+		return ok;
 	}
 
 	public virtual void resetCardcount()
